@@ -146,7 +146,7 @@ namespace BRITETO.Printer
             SLang_Pos_00020002_11 = "打印機實用工具";
             SLang_Pos_00020003_11 = "版本";
             // 20190630
-            SLang_Pos_00020004_11 = "Number of cut";
+            SLang_Pos_00020004_11 = "切刀操作次數";
             // 20190913
             SLang_Pos_00020005_11 = "維護統計";
             // 20210624
