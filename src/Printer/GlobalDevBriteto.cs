@@ -146,7 +146,7 @@ namespace BRITETO.Printer
             // The protocol is chosen in the order GDS, then key command, then the plain name
             // query; a model in more than one list takes the first match.
             tmpbIsGDS = Get_IsGDS(tmpfBritetoName);
-            tmpbIsKeyUSB = Get_owd8f(tmpfBritetoName);
+            tmpbIsKeyUSB = Get_IsKeyCMD(tmpfBritetoName);
             tmpbIstTSPL = Get_isTSPL(tmpfBritetoName);
             try
             {
@@ -203,7 +203,7 @@ namespace BRITETO.Printer
             tmpres = GlobalConst.IsGDS.Contains("," + tmpfBritetoName + ",");
             return tmpres;
         }
-        public static bool Get_owd8f(string tmpfBritetoName)
+        public static bool Get_IsKeyCMD(string tmpfBritetoName)
         {
             bool tmpres = false;
             tmpres = GlobalConst.KeyCMD.Contains("," + tmpfBritetoName + ",");
@@ -226,7 +226,7 @@ namespace BRITETO.Printer
             bool blres = true;
             bool tmpIsPortOpen = false;
             string tmpBritetoName = "";
-            int tmpfNearBriteto = 0;
+            int tmpArea = 0;
             string tmpExBritetoName = "";
             try
             {
@@ -238,11 +238,11 @@ namespace BRITETO.Printer
                         tmpIsPortOpen = true;
                     }
                     tmpBritetoName = GlobalDevBriteto.ModelName;
-                    tmpfNearBriteto = GlobalDevBriteto.Area;
+                    tmpArea = GlobalDevBriteto.Area;
                     // Set false before the read so an exception inside the name query still
                     // reports a mismatch.
                     blres = false;
-                    tmpExBritetoName = GetPrinterName(tmpBritetoName, tmpfNearBriteto);
+                    tmpExBritetoName = GetPrinterName(tmpBritetoName, tmpArea);
                     // An empty reply from a failed read never equals a selected model, so it is
                     // shown as a mismatch.
                     if (tmpExBritetoName != tmpBritetoName)

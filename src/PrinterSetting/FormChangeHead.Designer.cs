@@ -59,7 +59,7 @@ namespace BRITETO.PrinterSetting
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormChangeHead";
-            this.Load += new System.EventHandler(this.FormCoverCutter_Load);
+            this.Load += new System.EventHandler(this.FormChangeHead_Load);
             this.ResumeLayout(false);
 
         }

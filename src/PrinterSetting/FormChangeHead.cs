@@ -56,7 +56,7 @@ namespace BRITETO.PrinterSetting
             }
         }
 
-        private void FormCoverCutter_Load(object sender, EventArgs e)
+        private void FormChangeHead_Load(object sender, EventArgs e)
         {
         }
     }

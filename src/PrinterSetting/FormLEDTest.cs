@@ -9,12 +9,12 @@ namespace BRITETO.PrinterSetting
 	public partial class FormLEDTest : Form
 	{
         private BasePrinter printer;
-        private PrinterGDS gps;
+        private PrinterGDS gds;
 		public FormLEDTest(BasePrinter print)
 		{
 			InitializeComponent();
             printer = print;
-            gps = new PrinterGDS(printer);
+            gds = new PrinterGDS(printer);
 		}
 
         private void button1_Click(object sender, EventArgs e)
@@ -28,7 +28,7 @@ namespace BRITETO.PrinterSetting
 
                 // All three buttons share this handler: button1 sends "0", button2 sends "1" and
                 // any other sender sends "2".
-                gps.DoActive(PrinterGDS.DO_device_led_test, sender == button1 ? "0" : (sender == button2 ? "1" : "2"));
+                gds.DoActive(PrinterGDS.DO_device_led_test, sender == button1 ? "0" : (sender == button2 ? "1" : "2"));
 
                 MessageBox.Show(ResourceMine.SendDataOK);
             }
