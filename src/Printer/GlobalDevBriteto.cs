@@ -165,7 +165,7 @@ namespace BRITETO.Printer
                     }
                     else if (tmpbIsKeyUSB == true)
                     {
-                        tmpSValue = MY_BritetoCmdKey.GetVal(tmpbArea, Command_Key.PARA_printer_name, (byte)32);
+                        tmpSValue = MY_BritetoCmdKey.GetVal(tmpbArea, Command_Key.PARA_printer_name, 32);
                     }
                     else
                     {
@@ -197,22 +197,17 @@ namespace BRITETO.Printer
 
         public static bool Get_IsGDS(string tmpfBritetoName)
         {
-            bool tmpres = false;
             // The name is wrapped in commas so it matches only a whole entry of the
             // comma-separated list, not part of a longer name.
-            tmpres = GlobalConst.IsGDS.Contains("," + tmpfBritetoName + ",");
-            return tmpres;
+            return GlobalConst.IsGDS.Contains("," + tmpfBritetoName + ",");
         }
         public static bool Get_IsKeyCMD(string tmpfBritetoName)
         {
-            bool tmpres = false;
-            tmpres = GlobalConst.KeyCMD.Contains("," + tmpfBritetoName + ",");
-            return tmpres;
+            return GlobalConst.KeyCMD.Contains("," + tmpfBritetoName + ",");
         }
         public static bool Get_isTSPL(string tmpfBritetoName)
         {
-            bool tmpres = false;
-            return tmpres;
+            return false;
         }
 
         public  bool PrinterIsSet = false;
@@ -287,7 +282,6 @@ namespace BRITETO.Printer
             decimal tmpHeadLen = 0;
             bool isPortOpenByExe = false;
             string tmpHeadLenTxt = "";
-            string tmpHeadLenLogTxt = "";
 
             tmpfHeadLen = 0;
             tmpfMsgOld = "";
@@ -410,7 +404,6 @@ namespace BRITETO.Printer
             bool res = false;
             int tmpCutOpNum = 0;//<0:获得失败
             bool isPortOpenByExe = false;
-            bool isSendData = false;
             tmpfCutOpNum = 0;
             if (!MY_PriObj.IsPortOpen)
             {
@@ -424,10 +417,10 @@ namespace BRITETO.Printer
                     // Sends the bytes 29,103,50,0,50,0 and reads the reply up to a zero byte, at
                     // most 255 bytes.
                     byte[] byTestCmd = { 29, 103, 50, 0, 50, 0 };
-                    isSendData = MY_PriObj.WriteData(byTestCmd, byTestCmd.Length);
+                    MY_PriObj.WriteData(byTestCmd, byTestCmd.Length);
                     System.Threading.Thread.Sleep(GlobalConstVar.CWaitTimeBeforeRead01);
                     byte[] bStatus = new byte[255];
-                    int readed = MY_PriObj.ReadDataUtilEOF(bStatus, 0, (byte)0x00, bStatus.Length);
+                    int readed = MY_PriObj.ReadDataUtilEOF(bStatus, 0, 0x00, bStatus.Length);
                     if (readed > 0)
                     {
                         // When the last buffer byte is zero, the final character read is dropped
