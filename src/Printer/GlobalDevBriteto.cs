@@ -33,7 +33,7 @@ namespace BRITETO.Printer
         /// 区域情报
         /// </summary>
         public static int Area { get { return _Area; } set { _Area = value; } }
-        public static int _Area = 1;
+        public static int _Area = GlobalConstVar.Area_1_Customer;
         /// <summary>
         /// 初始化打印机类型参数
         /// </summary>
